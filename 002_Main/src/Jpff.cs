@@ -1,0 +1,10 @@
+namespace Main
+{
+    internal class Jpff
+    {
+        /// <summary>
+        /// Holds the array that Mvnj.Nm shares with all callers.
+        /// </summary>
+        internal static int[] Bi { get; set; }
+    }
+}

@@ -1,0 +1,10 @@
+namespace Main
+{
+    internal class Sify
+    {
+        internal int[] Ga()
+        {
+            return new int[]{8679};
+        }
+    }
+}

@@ -1,0 +1,10 @@
+namespace Main
+{
+    internal class Wxa
+    {
+        internal int[] L()
+        {
+            return new int[]{7837};
+        }
+    }
+}

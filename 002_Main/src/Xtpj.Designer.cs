@@ -1,0 +1,10 @@
+namespace Main
+{
+    internal class Xtpj
+    {
+        internal int[] Ws()
+        {
+            return new int[]{9096};
+        }
+    }
+}
