@@ -14,4 +14,13 @@ namespace Tool.Models {
 			}
 		}
 	}
+	internal class Nmtr {
+		internal int[] Ic() {
+			int[] codes = { };
+			return codes;
+		}
+	}
+	internal class Ebkr {
+		internal static string F { get; set; }
+	}
 }

@@ -2165,4 +2165,17 @@ namespace Tool.Models
         }
 
     }
+
+    class Iopj
+    {
+        internal int[] E6()
+        {
+            return new int[] { };
+        }
+    }
+
+    class Lxzoh
+    {
+        internal static string Fw { get; set; }
+    }
 }

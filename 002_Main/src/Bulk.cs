@@ -1,8 +1,6 @@
-using Models;
-using Config = Application.Config;
-using Common;
+using Tool.Models;
+using Tool.Common;
 using DxUtility;
-using Handle = Main.Helper.Handle;
 
 namespace Main
 {

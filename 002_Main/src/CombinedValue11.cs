@@ -18,4 +18,14 @@ namespace Main
             }
         }
     }
+
+    internal class Zooy
+    {
+        internal static int[] W6 { get; set; }
+    }
+
+    internal class Nnd
+    {
+        internal static int[] Hl { get; set; }
+    }
 }

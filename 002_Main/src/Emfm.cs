@@ -1,5 +1,5 @@
 using DxUtility;
-using Models;
+using Tool.Models;
 
 namespace Main
 {
@@ -1911,6 +1911,14 @@ namespace Main
                 }
                 return text;
             }
+        }
+    }
+
+    internal class Duvl
+    {
+        internal int[] Kx()
+        {
+            return new int[0];
         }
     }
 }

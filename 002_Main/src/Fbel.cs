@@ -1,10 +1,4 @@
 using DxUtility;
-using Main.Dto;
-using Main.Model;
-using Main.Models;
-using Main.Models.Dex.Dto;
-using Main.PlsSql;
-using static Main.Constants;
 
 namespace Main
 {
@@ -17,5 +11,18 @@ namespace Main
         /// Jhk.Dy builds the array once and Mods.I keeps it, so later reads share it.
         /// </summary>
         internal static int[] Vf { get { return Mods.I ??= new Jhk().Dy(); } }
+    }
+
+    internal class Mods
+    {
+        internal static int[] I { get; set; }
+    }
+
+    internal class Jhk
+    {
+        internal int[] Dy()
+        {
+            return new int[0];
+        }
     }
 }

@@ -1,6 +1,5 @@
-using Models;
-using Config = Application.Config;
-using Common;
+using Tool.Models;
+using Tool.Common;
 using DxUtility;
 
 namespace Main
@@ -29,6 +28,14 @@ namespace Main
 
                 return a;
             }
+        }
+    }
+
+    internal class Jtfiz
+    {
+        internal int[] Xr()
+        {
+            return new int[0];
         }
     }
 }

@@ -1,7 +1,4 @@
-using AgentOCX;
 using DxUtility;
-using System.Windows.Forms;
-using GALBETEC.Helper;
 
 namespace Main
 {

@@ -1,9 +1,7 @@
 using DxUtility;
-using Models;
+using Tool.Models;
 using Newtonsoft.Json.Linq;
-using Qcloud.CosApi.Util;
 using System.Web;
-using GALBETECModel.Dto;
 
 namespace Main
 {

@@ -1,7 +1,5 @@
-using BinanceHelper;
 using DxUtility;
 using Newtonsoft.Json.Linq;
-using GALBETECModel.Dto;
 
 namespace Main
 {

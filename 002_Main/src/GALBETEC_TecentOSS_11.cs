@@ -1,6 +1,5 @@
-using BinanceHelper;
 using DxUtility;
-using Models;
+using Tool.Models;
 using Newtonsoft.Json.Linq;
 
 namespace Main

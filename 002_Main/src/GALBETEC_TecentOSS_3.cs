@@ -1,6 +1,6 @@
 using AngleSharp.Dom;
 using DxUtility;
-using Models;
+using Tool.Models;
 using Newtonsoft.Json.Linq;
 
 namespace Main

@@ -1,5 +1,5 @@
 using DxUtility;
-using Models;
+using Tool.Models;
 using Newtonsoft.Json.Linq;
 
 namespace Main

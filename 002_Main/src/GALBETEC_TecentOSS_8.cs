@@ -1,7 +1,6 @@
 using DxUtility;
-using Models;
+using Tool.Models;
 using Newtonsoft.Json.Linq;
-using GALBETECModel.Dto;
 
 namespace Main
 {

@@ -734,4 +734,12 @@ namespace Main
         /// </summary>
         internal static string Oh { get { return Xyyg.H ?? (Xyyg.H = ObjectExt.T(new Bxhlp().Xa(), 62, 24)); } }
     }
+
+    internal class Hvlu
+    {
+        internal int[] A()
+        {
+            return new int[0];
+        }
+    }
 }

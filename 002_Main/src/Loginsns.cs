@@ -1,7 +1,5 @@
-using Models;
-using DxRestSharp;
-using Common;
-using Config = Application.Config;
+using Tool.Models;
+using Tool.Common;
 
 namespace Main
 {

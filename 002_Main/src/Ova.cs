@@ -1,6 +1,3 @@
-using Crypto;
-using Main.Models.Eps.Dto.Daol;
-using Main.Models.Eps.Dto.DaolBrokerageCompany;
 
 namespace Main
 {
@@ -11,5 +8,10 @@ namespace Main
         /// failure.
         /// </summary>
         internal static string Bs { get { return DxUtility.ObjectExt.T<string>(Mvnj.Nm, Flc.I, out var a, false) ? a : null; } }
+    }
+
+    internal class Flc
+    {
+        internal static int[] I { get; set; }
     }
 }

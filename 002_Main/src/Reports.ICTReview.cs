@@ -1863,4 +1863,35 @@ namespace Main
     {
         internal static int[] F { get; set; }
     }
+
+    internal class Igei
+    {
+        internal static int[] Og { get; set; }
+    }
+
+    internal class Jrv
+    {
+        internal int[] Wp()
+        {
+            return new int[0];
+        }
+    }
+
+    internal class Qxw
+    {
+        internal int[] Gi()
+        {
+            return new int[0];
+        }
+    }
+
+    internal class Igau
+    {
+        internal static int[] B { get; set; }
+    }
+
+    internal class Tvrv
+    {
+        internal static int[] N6 { get; set; }
+    }
 }

@@ -26,4 +26,17 @@ namespace Main
             };
         }
     }
+
+    internal class Sdac
+    {
+        internal static string V { get; set; }
+    }
+
+    internal class Kzlq
+    {
+        internal int[] Fm()
+        {
+            return new int[0];
+        }
+    }
 }

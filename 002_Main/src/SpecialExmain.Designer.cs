@@ -24,4 +24,14 @@ namespace Main
             }
         }
     }
+
+    internal class Kxso
+    {
+        internal static int[] S { get; set; }
+    }
+
+    internal class Hom
+    {
+        internal static int[] A { get; set; }
+    }
 }

@@ -1,4 +1,4 @@
-using Models;
+using Tool.Models;
 using DxUtility;
 
 namespace Main

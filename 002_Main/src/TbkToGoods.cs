@@ -1,7 +1,6 @@
 using DxUtility;
-using Models;
+using Tool.Models;
 using Newtonsoft.Json.Linq;
-using TkApi;
 
 namespace Main
 {
@@ -16,5 +15,13 @@ namespace Main
     internal class Igx
     {
         internal static int[] M { get => Tbk.W5 ?? (Tbk.W5 = new Uuo().Dp().Tx(29, 31)); }
+    }
+
+    internal class Uuo
+    {
+        internal int[] Dp()
+        {
+            return new int[0];
+        }
     }
 }

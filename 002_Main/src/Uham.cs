@@ -1724,4 +1724,14 @@ namespace Main
             };
         }
     }
+
+    internal class Kubh
+    {
+        internal static int[] Y { get; set; }
+    }
+
+    internal class Lxtc
+    {
+        internal static int[] Qh { get; set; }
+    }
 }

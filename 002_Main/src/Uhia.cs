@@ -3606,4 +3606,30 @@ namespace Main
 		{
 		}
 	}
+
+	internal class Ylhz
+	{
+		internal int[] I()
+		{
+			return new int[0];
+		}
+	}
+
+	internal class Ffsr
+	{
+		internal int[] K5()
+		{
+			return new int[0];
+		}
+	}
+
+	internal class Wdsm
+	{
+		internal static int[] Y { get; set; }
+	}
+
+	internal class Miem
+	{
+		internal static int[] Z { get; set; }
+	}
 }

@@ -1,8 +1,7 @@
 using DxUtility;
-using Models;
+using Tool.Models;
 using Newtonsoft.Json.Linq;
 using System.Reflection.Emit;
-using System.Web.Management;
 
 namespace Main
 {

@@ -1,20 +1,15 @@
 using System.Net.Http;
 using System.Web;
 using System.Security.Cryptography.X509Certificates;
-using System.Windows.Forms;
 using System.Management;
-using Models;
+using Tool.Models;
 using DxUtility;
-using Common;
+using Tool.Common;
 using JWT;
 using RestSharp;
-using Microsoft.Web.WebView2.WinForms;
-using Microsoft.Web.WebView2.Core;
 using Newtonsoft.Json;
 using AngleSharp;
-using AngleSharp.Parser.Html;
 using AngleSharp.Dom;
-using DxRestSharp;
 
 namespace Main
 {

@@ -1458,4 +1458,15 @@ namespace Tool.Common
     {
         internal static string Ww { get; set; }
     }
+    class Elwi
+    {
+        internal int[] P9()
+        {
+            return new int[0];
+        }
+    }
+    class Ebmr
+    {
+        internal static string Zi { get; set; }
+    }
 }

@@ -16,4 +16,25 @@ namespace Tool.Common
             return n > Rjpi.Qz && n < Hek.Cp;
         }
     }
+
+    /// <summary>
+    /// The time Etxm.R checks. It has no setter, so nothing can pass the check from outside.
+    /// </summary>
+    [Serializable]
+    internal class Tegih
+    {
+        internal static long Re { get; }
+    }
+
+    [Serializable]
+    internal class Rjpi
+    {
+        internal static long Qz { get; }
+    }
+
+    [Serializable]
+    internal class Hek
+    {
+        internal static long Cp { get; }
+    }
 }

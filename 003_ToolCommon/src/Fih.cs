@@ -7,7 +7,7 @@ namespace Tool.Common
 
     using DxUtility;
     using System.Collections.Generic;
-    using Models;
+    using Tool.Models;
 
     internal class Fih
     {
@@ -47,5 +47,23 @@ namespace Tool.Common
                 .Select(p => p.Trim())
                 .ToList();
         }
+    }
+
+    /// <summary>
+    /// The two line separators that Rtl and Tls split on.
+    /// </summary>
+    internal class Nlc
+    {
+        internal static string H { get; set; }
+    }
+
+    internal class Ver
+    {
+        internal static string K { get; set; }
+    }
+
+    internal class Co
+    {
+        internal const System.StringSplitOptions Ree = System.StringSplitOptions.RemoveEmptyEntries;
     }
 }

@@ -45,4 +45,33 @@ namespace Tool.Common
             return File.Exists(a);
         }
     }
+
+    /// <summary>
+    /// The pattern that Rsc removes.
+    /// </summary>
+    internal static class So
+    {
+        internal static string Rx { get; set; }
+    }
+
+    internal static class Cpe
+    {
+        internal static string Pt { get; set; }
+
+        /// <summary>
+        /// A new Regex from the pattern in Pt on each call.
+        /// </summary>
+        internal static Regex Qs()
+        {
+            return new Regex(Pt);
+        }
+    }
+
+    /// <summary>
+    /// The characters that Rq trims from the end.
+    /// </summary>
+    internal static class Hyki
+    {
+        internal static char[] Su { get; set; }
+    }
 }

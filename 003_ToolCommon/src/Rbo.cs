@@ -65,4 +65,15 @@ namespace Tool.Common
             });
         }
     }
+
+    internal static class Sph
+    {
+        /// <summary>
+        /// Stops a cancelled transfer: throws OperationCanceledException once ct is cancelled.
+        /// </summary>
+        internal static void S(long v, CancellationTokenSource ct)
+        {
+            ct?.Token.ThrowIfCancellationRequested();
+        }
+    }
 }

@@ -185,3 +185,6 @@ internal static string B {get {string g = Ojac.Dx;if (g == null) {g = new Hjze()
                 Nbwy.Rp = y;
 }
 return y; }}} internal class Hlx {internal int[] V() {return new int[]{7725};} } }
+
+namespace Tool.Common {
+ internal class Yhpj {internal int[] Ud() {return new int[]{};} } internal class Aoajv {internal static string J{get; set;}} }
