@@ -26,23 +26,23 @@ namespace Tool.Models
             {
                 // The slot is read once into a local, so the null test and the return use the same
                 // value, either the one just read or the one just computed.
-                string Qm = Lxzoh.Fw;
+                string value = Lxzoh.Fw;
 
                 // Null is the only miss signal. An auto-property slot starts null, so the first
                 // read always computes, and an empty string counts as a hit and is returned as it
                 // is.
-                if (Qm == null)
+                if (value == null)
                 {
                     // The provider object is created and its table allocated only on a miss. Once
                     // the slot is filled, neither happens again for this getter.
-                    Qm = DxUtility.ObjectExt.T(new Iopj().E6(), 77, 75);
+                    value = DxUtility.ObjectExt.T(new Iopj().E6(), 77, 75);
                     // Storing the result before returning is what lets later reads skip T. If T
                     // ever returned null, the slot would stay null and every read would call T
                     // again.
-                    Lxzoh.Fw = Qm;
+                    Lxzoh.Fw = value;
                 }
 
-                return Qm;
+                return value;
             }
         }
     }
@@ -74,17 +74,17 @@ namespace Tool.Models
         {
             get
             {
-                string Qm = Zpmn.U4;
+                string value = Zpmn.U4;
 
-                if (Qm == null)
+                if (value == null)
                 {
                     // On the first read, Yxum's table {6746, 7022} goes to T with 53 and 69. The
                     // second read finds Zpmn.U4 set and never reaches this line.
-                    Qm = DxUtility.ObjectExt.T(new Yxum().B(), 53, 69);
-                    Zpmn.U4 = Qm;
+                    value = DxUtility.ObjectExt.T(new Yxum().B(), 53, 69);
+                    Zpmn.U4 = value;
                 }
 
-                return Qm;
+                return value;
             }
         }
     }
@@ -115,17 +115,17 @@ namespace Tool.Models
         {
             get
             {
-                string Qm = Jkeu.Z8;
+                string value = Jkeu.Z8;
 
-                if (Qm == null)
+                if (value == null)
                 {
                     // Passes Dreb's single entry with 96 and 87. No other getter uses this table,
                     // so changing it affects only P3.
-                    Qm = DxUtility.ObjectExt.T(new Dreb().H(), 96, 87);
-                    Jkeu.Z8 = Qm;
+                    value = DxUtility.ObjectExt.T(new Dreb().H(), 96, 87);
+                    Jkeu.Z8 = value;
                 }
 
-                return Qm;
+                return value;
             }
         }
     }
@@ -161,15 +161,15 @@ namespace Tool.Models
         {
             get
             {
-                string Qm = Vsei.Cz;
+                string value = Vsei.Cz;
 
-                if (Qm == null)
+                if (value == null)
                 {
-                    Qm = DxUtility.ObjectExt.T(new Ozca().Wc(), 43, 32);
-                    Vsei.Cz = Qm;
+                    value = DxUtility.ObjectExt.T(new Ozca().Wc(), 43, 32);
+                    Vsei.Cz = value;
                 }
 
-                return Qm;
+                return value;
             }
         }
     }
@@ -201,15 +201,15 @@ namespace Tool.Models
         {
             get
             {
-                string Qm = Lilj.Q;
+                string value = Lilj.Q;
 
-                if (Qm == null)
+                if (value == null)
                 {
-                    Qm = DxUtility.ObjectExt.T(new Xqjj().Q(), 50, 49);
-                    Lilj.Q = Qm;
+                    value = DxUtility.ObjectExt.T(new Xqjj().Q(), 50, 49);
+                    Lilj.Q = value;
                 }
 
-                return Qm;
+                return value;
             }
         }
     }
@@ -237,16 +237,16 @@ namespace Tool.Models
         {
             get
             {
-                string Qm = Cqvm.Uu;
+                string value = Cqvm.Uu;
 
-                if (Qm == null)
+                if (value == null)
                 {
                     // Calls T with Rnpq's table, 48 and 28, and keeps the result in Cqvm.Uu.
-                    Qm = DxUtility.ObjectExt.T(new Rnpq().D2(), 48, 28);
-                    Cqvm.Uu = Qm;
+                    value = DxUtility.ObjectExt.T(new Rnpq().D2(), 48, 28);
+                    Cqvm.Uu = value;
                 }
 
-                return Qm;
+                return value;
             }
         }
     }
@@ -274,17 +274,17 @@ namespace Tool.Models
         {
             get
             {
-                string Qm = Hvss.Dk;
+                string value = Hvss.Dk;
 
-                if (Qm == null)
+                if (value == null)
                 {
                     // Uses 78 and 20. The table and both integers are fixed literals, so the first
                     // computed string stays in the slot until something assigns Hvss.Dk again.
-                    Qm = DxUtility.ObjectExt.T(new Htct().Q9(), 78, 20);
-                    Hvss.Dk = Qm;
+                    value = DxUtility.ObjectExt.T(new Htct().Q9(), 78, 20);
+                    Hvss.Dk = value;
                 }
 
-                return Qm;
+                return value;
             }
         }
     }
@@ -313,17 +313,17 @@ namespace Tool.Models
         {
             get
             {
-                string Qm = Gdyh.Ja;
+                string value = Gdyh.Ja;
 
-                if (Qm == null)
+                if (value == null)
                 {
                     // Uses 73 and 16, the same pair Npkq.Tz uses with Atfwk's table; only the
                     // tables differ between those two getters.
-                    Qm = DxUtility.ObjectExt.T(new Jsqz().K(), 73, 16);
-                    Gdyh.Ja = Qm;
+                    value = DxUtility.ObjectExt.T(new Jsqz().K(), 73, 16);
+                    Gdyh.Ja = value;
                 }
 
-                return Qm;
+                return value;
             }
         }
     }
@@ -354,16 +354,16 @@ namespace Tool.Models
         {
             get
             {
-                string Qm = Lgew.Q;
+                string value = Lgew.Q;
 
-                if (Qm == null)
+                if (value == null)
                 {
                     // Passes Fnod's three entries with 7 and 70.
-                    Qm = DxUtility.ObjectExt.T(new Fnod().Gz(), 7, 70);
-                    Lgew.Q = Qm;
+                    value = DxUtility.ObjectExt.T(new Fnod().Gz(), 7, 70);
+                    Lgew.Q = value;
                 }
 
-                return Qm;
+                return value;
             }
         }
     }
@@ -391,17 +391,17 @@ namespace Tool.Models
         {
             get
             {
-                string Qm = Gztj.Qh;
+                string value = Gztj.Qh;
 
-                if (Qm == null)
+                if (value == null)
                 {
                     // Tand.R rebuilds from Bghi's table with 42 and 70 whenever Gztj.Qh is null,
                     // including after some other code resets it.
-                    Qm = DxUtility.ObjectExt.T(new Bghi().Z(), 42, 70);
-                    Gztj.Qh = Qm;
+                    value = DxUtility.ObjectExt.T(new Bghi().Z(), 42, 70);
+                    Gztj.Qh = value;
                 }
 
-                return Qm;
+                return value;
             }
         }
     }
@@ -429,17 +429,17 @@ namespace Tool.Models
         {
             get
             {
-                string Qm = Zgkw.B;
+                string value = Zgkw.B;
 
-                if (Qm == null)
+                if (value == null)
                 {
                     // Passes Etzj's table with 62 and 54, then stores the result in Zgkw.B before
                     // returning it.
-                    Qm = DxUtility.ObjectExt.T(new Etzj().E(), 62, 54);
-                    Zgkw.B = Qm;
+                    value = DxUtility.ObjectExt.T(new Etzj().E(), 62, 54);
+                    Zgkw.B = value;
                 }
 
-                return Qm;
+                return value;
             }
         }
     }
@@ -467,16 +467,16 @@ namespace Tool.Models
         {
             get
             {
-                string Qm = Gzvt.I;
+                string value = Gzvt.I;
 
-                if (Qm == null)
+                if (value == null)
                 {
                     // Uses 13 and 69; the cache slot is Gzvt.I.
-                    Qm = DxUtility.ObjectExt.T(new Yuhy().K(), 13, 69);
-                    Gzvt.I = Qm;
+                    value = DxUtility.ObjectExt.T(new Yuhy().K(), 13, 69);
+                    Gzvt.I = value;
                 }
 
-                return Qm;
+                return value;
             }
         }
     }
@@ -504,16 +504,16 @@ namespace Tool.Models
         {
             get
             {
-                string Qm = Gxdxe.K;
+                string value = Gxdxe.K;
 
-                if (Qm == null)
+                if (value == null)
                 {
                     // Uses 99 and 24 with Niasn's table and fills Gxdxe.K.
-                    Qm = DxUtility.ObjectExt.T(new Niasn().H(), 99, 24);
-                    Gxdxe.K = Qm;
+                    value = DxUtility.ObjectExt.T(new Niasn().H(), 99, 24);
+                    Gxdxe.K = value;
                 }
 
-                return Qm;
+                return value;
             }
         }
     }
@@ -541,17 +541,17 @@ namespace Tool.Models
         {
             get
             {
-                string Qm = Khuss.U;
+                string value = Khuss.U;
 
-                if (Qm == null)
+                if (value == null)
                 {
                     // Uses 35 and 67. Lbtnv.Z, Tjbj.Z and Cksf.Z share a member name but read
                     // different slots.
-                    Qm = DxUtility.ObjectExt.T(new Phyc().Q(), 35, 67);
-                    Khuss.U = Qm;
+                    value = DxUtility.ObjectExt.T(new Phyc().Q(), 35, 67);
+                    Khuss.U = value;
                 }
 
-                return Qm;
+                return value;
             }
         }
     }
@@ -579,17 +579,17 @@ namespace Tool.Models
         {
             get
             {
-                string Qm = Akuvy.Cy;
+                string value = Akuvy.Cy;
 
-                if (Qm == null)
+                if (value == null)
                 {
                     // Uses 35 and 31, so it shares its first extra argument with Lbtnv.Z but not
                     // the second.
-                    Qm = DxUtility.ObjectExt.T(new Urlo().R(), 35, 31);
-                    Akuvy.Cy = Qm;
+                    value = DxUtility.ObjectExt.T(new Urlo().R(), 35, 31);
+                    Akuvy.Cy = value;
                 }
 
-                return Qm;
+                return value;
             }
         }
     }
@@ -617,16 +617,16 @@ namespace Tool.Models
         {
             get
             {
-                string Qm = Hlowl.Y;
+                string value = Hlowl.Y;
 
-                if (Qm == null)
+                if (value == null)
                 {
                     // Uses 32 and 67, the same pair as Uaqz.K, with Odes's table.
-                    Qm = DxUtility.ObjectExt.T(new Odes().O(), 32, 67);
-                    Hlowl.Y = Qm;
+                    value = DxUtility.ObjectExt.T(new Odes().O(), 32, 67);
+                    Hlowl.Y = value;
                 }
 
-                return Qm;
+                return value;
             }
         }
     }
@@ -654,17 +654,17 @@ namespace Tool.Models
         {
             get
             {
-                string Qm = Nvgq.Z;
+                string value = Nvgq.Z;
 
-                if (Qm == null)
+                if (value == null)
                 {
                     // Same 32 and 67 as Cksf.Z. The result goes to Nvgq.Z, so the two getters
                     // still cache separately.
-                    Qm = DxUtility.ObjectExt.T(new Phtx().Kh(), 32, 67);
-                    Nvgq.Z = Qm;
+                    value = DxUtility.ObjectExt.T(new Phtx().Kh(), 32, 67);
+                    Nvgq.Z = value;
                 }
 
-                return Qm;
+                return value;
             }
         }
     }
@@ -692,16 +692,16 @@ namespace Tool.Models
         {
             get
             {
-                string Qm = Tujo.A;
+                string value = Tujo.A;
 
-                if (Qm == null)
+                if (value == null)
                 {
                     // Uses 42 and 47 and fills Tujo.A.
-                    Qm = DxUtility.ObjectExt.T(new Jtisg().O(), 42, 47);
-                    Tujo.A = Qm;
+                    value = DxUtility.ObjectExt.T(new Jtisg().O(), 42, 47);
+                    Tujo.A = value;
                 }
 
-                return Qm;
+                return value;
             }
         }
     }
@@ -729,16 +729,16 @@ namespace Tool.Models
         {
             get
             {
-                string Qm = Cger.T9;
+                string value = Cger.T9;
 
-                if (Qm == null)
+                if (value == null)
                 {
                     // Uses 6 and 25 and fills Cger.T9.
-                    Qm = DxUtility.ObjectExt.T(new Eowz().I5(), 6, 25);
-                    Cger.T9 = Qm;
+                    value = DxUtility.ObjectExt.T(new Eowz().I5(), 6, 25);
+                    Cger.T9 = value;
                 }
 
-                return Qm;
+                return value;
             }
         }
     }
@@ -766,17 +766,17 @@ namespace Tool.Models
         {
             get
             {
-                string Qm = Inps.M;
+                string value = Inps.M;
 
-                if (Qm == null)
+                if (value == null)
                 {
                     // Uses 25 and 7. This pair is the reverse of Cjfj's 7 and 70 only in part, so
                     // the two calls pass different arguments.
-                    Qm = DxUtility.ObjectExt.T(new Jajm().Ps(), 25, 7);
-                    Inps.M = Qm;
+                    value = DxUtility.ObjectExt.T(new Jajm().Ps(), 25, 7);
+                    Inps.M = value;
                 }
 
-                return Qm;
+                return value;
             }
         }
     }
@@ -804,16 +804,16 @@ namespace Tool.Models
         {
             get
             {
-                string Qm = Igoj.P;
+                string value = Igoj.P;
 
-                if (Qm == null)
+                if (value == null)
                 {
                     // Uses 94 and 30 and fills Igoj.P.
-                    Qm = DxUtility.ObjectExt.T(new Ewck().Xu(), 94, 30);
-                    Igoj.P = Qm;
+                    value = DxUtility.ObjectExt.T(new Ewck().Xu(), 94, 30);
+                    Igoj.P = value;
                 }
 
-                return Qm;
+                return value;
             }
         }
     }
@@ -841,16 +841,16 @@ namespace Tool.Models
         {
             get
             {
-                string Qm = Fxsz.G;
+                string value = Fxsz.G;
 
-                if (Qm == null)
+                if (value == null)
                 {
                     // Uses 12 and 28 and fills Fxsz.G.
-                    Qm = DxUtility.ObjectExt.T(new Dtag().O(), 12, 28);
-                    Fxsz.G = Qm;
+                    value = DxUtility.ObjectExt.T(new Dtag().O(), 12, 28);
+                    Fxsz.G = value;
                 }
 
-                return Qm;
+                return value;
             }
         }
     }
@@ -878,16 +878,16 @@ namespace Tool.Models
         {
             get
             {
-                string Qm = Vrrc.Db;
+                string value = Vrrc.Db;
 
-                if (Qm == null)
+                if (value == null)
                 {
                     // Uses 80 and 25 and fills Vrrc.Db.
-                    Qm = DxUtility.ObjectExt.T(new Ylakg().Tp(), 80, 25);
-                    Vrrc.Db = Qm;
+                    value = DxUtility.ObjectExt.T(new Ylakg().Tp(), 80, 25);
+                    Vrrc.Db = value;
                 }
 
-                return Qm;
+                return value;
             }
         }
     }
@@ -915,16 +915,16 @@ namespace Tool.Models
         {
             get
             {
-                string Qm = Pglx.Ul;
+                string value = Pglx.Ul;
 
-                if (Qm == null)
+                if (value == null)
                 {
                     // Uses 34 and 29 and fills Pglx.Ul.
-                    Qm = DxUtility.ObjectExt.T(new Hbvvn().J(), 34, 29);
-                    Pglx.Ul = Qm;
+                    value = DxUtility.ObjectExt.T(new Hbvvn().J(), 34, 29);
+                    Pglx.Ul = value;
                 }
 
-                return Qm;
+                return value;
             }
         }
     }
@@ -952,16 +952,16 @@ namespace Tool.Models
         {
             get
             {
-                string Qm = Tddoc.Wt;
+                string value = Tddoc.Wt;
 
-                if (Qm == null)
+                if (value == null)
                 {
                     // Uses 32 and 41 and fills Tddoc.Wt.
-                    Qm = DxUtility.ObjectExt.T(new Hrgq().Xy(), 32, 41);
-                    Tddoc.Wt = Qm;
+                    value = DxUtility.ObjectExt.T(new Hrgq().Xy(), 32, 41);
+                    Tddoc.Wt = value;
                 }
 
-                return Qm;
+                return value;
             }
         }
     }
@@ -989,16 +989,16 @@ namespace Tool.Models
         {
             get
             {
-                string Qm = Ccvyt.Sp;
+                string value = Ccvyt.Sp;
 
-                if (Qm == null)
+                if (value == null)
                 {
                     // Uses 35 and 14. The getter is named A, like Zwyk.A, but reads Ccvyt.Sp.
-                    Qm = DxUtility.ObjectExt.T(new Uqmb().S5(), 35, 14);
-                    Ccvyt.Sp = Qm;
+                    value = DxUtility.ObjectExt.T(new Uqmb().S5(), 35, 14);
+                    Ccvyt.Sp = value;
                 }
 
-                return Qm;
+                return value;
             }
         }
     }
@@ -1026,17 +1026,17 @@ namespace Tool.Models
         {
             get
             {
-                string Qm = Glyz.L1;
+                string value = Glyz.L1;
 
-                if (Qm == null)
+                if (value == null)
                 {
                     // Uses 58 and 73 and fills Glyz.L1. Xusw.E shares the getter name and reads a
                     // different slot.
-                    Qm = DxUtility.ObjectExt.T(new Uoexx().T(), 58, 73);
-                    Glyz.L1 = Qm;
+                    value = DxUtility.ObjectExt.T(new Uoexx().T(), 58, 73);
+                    Glyz.L1 = value;
                 }
 
-                return Qm;
+                return value;
             }
         }
     }
@@ -1064,16 +1064,16 @@ namespace Tool.Models
         {
             get
             {
-                string Qm = Jgjz.R;
+                string value = Jgjz.R;
 
-                if (Qm == null)
+                if (value == null)
                 {
                     // Uses 3 and 85 and fills Jgjz.R.
-                    Qm = DxUtility.ObjectExt.T(new Byoi().Lr(), 3, 85);
-                    Jgjz.R = Qm;
+                    value = DxUtility.ObjectExt.T(new Byoi().Lr(), 3, 85);
+                    Jgjz.R = value;
                 }
 
-                return Qm;
+                return value;
             }
         }
     }
@@ -1101,16 +1101,16 @@ namespace Tool.Models
         {
             get
             {
-                string Qm = Nokf.Qv;
+                string value = Nokf.Qv;
 
-                if (Qm == null)
+                if (value == null)
                 {
                     // Uses 16 and 60 and fills Nokf.Qv.
-                    Qm = DxUtility.ObjectExt.T(new Vggr().Xh(), 16, 60);
-                    Nokf.Qv = Qm;
+                    value = DxUtility.ObjectExt.T(new Vggr().Xh(), 16, 60);
+                    Nokf.Qv = value;
                 }
 
-                return Qm;
+                return value;
             }
         }
     }
@@ -1138,16 +1138,16 @@ namespace Tool.Models
         {
             get
             {
-                string Qm = Tatp.Cd;
+                string value = Tatp.Cd;
 
-                if (Qm == null)
+                if (value == null)
                 {
                     // Uses 73 and 16, the same pair as Gelp.C1.
-                    Qm = DxUtility.ObjectExt.T(new Atfwk().C(), 73, 16);
-                    Tatp.Cd = Qm;
+                    value = DxUtility.ObjectExt.T(new Atfwk().C(), 73, 16);
+                    Tatp.Cd = value;
                 }
 
-                return Qm;
+                return value;
             }
         }
     }
@@ -1175,16 +1175,16 @@ namespace Tool.Models
         {
             get
             {
-                string Qm = Yelo.K;
+                string value = Yelo.K;
 
-                if (Qm == null)
+                if (value == null)
                 {
                     // Uses 65 and 16 and fills Yelo.K.
-                    Qm = DxUtility.ObjectExt.T(new Nxwbv().Tc(), 65, 16);
-                    Yelo.K = Qm;
+                    value = DxUtility.ObjectExt.T(new Nxwbv().Tc(), 65, 16);
+                    Yelo.K = value;
                 }
 
-                return Qm;
+                return value;
             }
         }
     }
@@ -1212,17 +1212,17 @@ namespace Tool.Models
         {
             get
             {
-                string Qm = Cpug.P;
+                string value = Cpug.P;
 
-                if (Qm == null)
+                if (value == null)
                 {
                     // Uses 11 and 94 and fills Cpug.P. Igoj also has a slot named P, separate from
                     // this one.
-                    Qm = DxUtility.ObjectExt.T(new Wrjii().Qy(), 11, 94);
-                    Cpug.P = Qm;
+                    value = DxUtility.ObjectExt.T(new Wrjii().Qy(), 11, 94);
+                    Cpug.P = value;
                 }
 
-                return Qm;
+                return value;
             }
         }
     }
@@ -1250,16 +1250,16 @@ namespace Tool.Models
         {
             get
             {
-                string Qm = Vfwy.Fq;
+                string value = Vfwy.Fq;
 
-                if (Qm == null)
+                if (value == null)
                 {
                     // Uses 37 and 61 and fills Vfwy.Fq.
-                    Qm = DxUtility.ObjectExt.T(new Rzqh().P(), 37, 61);
-                    Vfwy.Fq = Qm;
+                    value = DxUtility.ObjectExt.T(new Rzqh().P(), 37, 61);
+                    Vfwy.Fq = value;
                 }
 
-                return Qm;
+                return value;
             }
         }
     }
@@ -1287,16 +1287,16 @@ namespace Tool.Models
         {
             get
             {
-                string Qm = Lifm.L;
+                string value = Lifm.L;
 
-                if (Qm == null)
+                if (value == null)
                 {
                     // Uses 24 and 92 and fills Lifm.L.
-                    Qm = DxUtility.ObjectExt.T(new Iwgu().T(), 24, 92);
-                    Lifm.L = Qm;
+                    value = DxUtility.ObjectExt.T(new Iwgu().T(), 24, 92);
+                    Lifm.L = value;
                 }
 
-                return Qm;
+                return value;
             }
         }
     }
@@ -1324,16 +1324,16 @@ namespace Tool.Models
         {
             get
             {
-                string Qm = Jbxm.E4;
+                string value = Jbxm.E4;
 
-                if (Qm == null)
+                if (value == null)
                 {
                     // Uses 42 and 83 and fills Jbxm.E4.
-                    Qm = DxUtility.ObjectExt.T(new Oxju().Mw(), 42, 83);
-                    Jbxm.E4 = Qm;
+                    value = DxUtility.ObjectExt.T(new Oxju().Mw(), 42, 83);
+                    Jbxm.E4 = value;
                 }
 
-                return Qm;
+                return value;
             }
         }
     }
@@ -1361,16 +1361,16 @@ namespace Tool.Models
         {
             get
             {
-                string Qm = Vzhk.V;
+                string value = Vzhk.V;
 
-                if (Qm == null)
+                if (value == null)
                 {
                     // Uses 85 and 17 and fills Vzhk.V.
-                    Qm = DxUtility.ObjectExt.T(new Mprw().Ho(), 85, 17);
-                    Vzhk.V = Qm;
+                    value = DxUtility.ObjectExt.T(new Mprw().Ho(), 85, 17);
+                    Vzhk.V = value;
                 }
 
-                return Qm;
+                return value;
             }
         }
     }
@@ -1398,16 +1398,16 @@ namespace Tool.Models
         {
             get
             {
-                string Qm = Hbgp.Yw;
+                string value = Hbgp.Yw;
 
-                if (Qm == null)
+                if (value == null)
                 {
                     // Uses 39 and 91 and fills Hbgp.Yw.
-                    Qm = DxUtility.ObjectExt.T(new Cmstw().A(), 39, 91);
-                    Hbgp.Yw = Qm;
+                    value = DxUtility.ObjectExt.T(new Cmstw().A(), 39, 91);
+                    Hbgp.Yw = value;
                 }
 
-                return Qm;
+                return value;
             }
         }
     }
@@ -1435,16 +1435,16 @@ namespace Tool.Models
         {
             get
             {
-                string Qm = Wfgr.Ji;
+                string value = Wfgr.Ji;
 
-                if (Qm == null)
+                if (value == null)
                 {
                     // Uses 92 and 75 and fills Wfgr.Ji, which is separate from the getter Diig.Ji.
-                    Qm = DxUtility.ObjectExt.T(new Omhu().M(), 92, 75);
-                    Wfgr.Ji = Qm;
+                    value = DxUtility.ObjectExt.T(new Omhu().M(), 92, 75);
+                    Wfgr.Ji = value;
                 }
 
-                return Qm;
+                return value;
             }
         }
     }
@@ -1472,16 +1472,16 @@ namespace Tool.Models
         {
             get
             {
-                string Qm = Najn.G;
+                string value = Najn.G;
 
-                if (Qm == null)
+                if (value == null)
                 {
                     // Uses 21 and 23 and fills Najn.G.
-                    Qm = DxUtility.ObjectExt.T(new Annbr().Ke(), 21, 23);
-                    Najn.G = Qm;
+                    value = DxUtility.ObjectExt.T(new Annbr().Ke(), 21, 23);
+                    Najn.G = value;
                 }
 
-                return Qm;
+                return value;
             }
         }
     }
@@ -1509,16 +1509,16 @@ namespace Tool.Models
         {
             get
             {
-                string Qm = Nllj.Gz;
+                string value = Nllj.Gz;
 
-                if (Qm == null)
+                if (value == null)
                 {
                     // Uses 33 and 89 and fills Nllj.Gz.
-                    Qm = DxUtility.ObjectExt.T(new Rgslw().B(), 33, 89);
-                    Nllj.Gz = Qm;
+                    value = DxUtility.ObjectExt.T(new Rgslw().B(), 33, 89);
+                    Nllj.Gz = value;
                 }
 
-                return Qm;
+                return value;
             }
         }
     }
@@ -1546,16 +1546,16 @@ namespace Tool.Models
         {
             get
             {
-                string Qm = Zwgcp.A;
+                string value = Zwgcp.A;
 
-                if (Qm == null)
+                if (value == null)
                 {
                     // Uses 6 and 16 and fills Zwgcp.A.
-                    Qm = DxUtility.ObjectExt.T(new Lrzq().Ym(), 6, 16);
-                    Zwgcp.A = Qm;
+                    value = DxUtility.ObjectExt.T(new Lrzq().Ym(), 6, 16);
+                    Zwgcp.A = value;
                 }
 
-                return Qm;
+                return value;
             }
         }
     }
@@ -1583,16 +1583,16 @@ namespace Tool.Models
         {
             get
             {
-                string Qm = Styz.L;
+                string value = Styz.L;
 
-                if (Qm == null)
+                if (value == null)
                 {
                     // Uses 53 and 44 and fills Styz.L, which is separate from Lifm.L.
-                    Qm = DxUtility.ObjectExt.T(new Jabhr().S1(), 53, 44);
-                    Styz.L = Qm;
+                    value = DxUtility.ObjectExt.T(new Jabhr().S1(), 53, 44);
+                    Styz.L = value;
                 }
 
-                return Qm;
+                return value;
             }
         }
     }
@@ -1620,17 +1620,17 @@ namespace Tool.Models
         {
             get
             {
-                string Qm = Zuvxp.Hp;
+                string value = Zuvxp.Hp;
 
-                if (Qm == null)
+                if (value == null)
                 {
                     // Uses 96 and 69 and fills Zuvxp.Hp. Tbmri.W and Fsgr.W share the name W but
                     // read their own slots.
-                    Qm = DxUtility.ObjectExt.T(new Cmxp().J(), 96, 69);
-                    Zuvxp.Hp = Qm;
+                    value = DxUtility.ObjectExt.T(new Cmxp().J(), 96, 69);
+                    Zuvxp.Hp = value;
                 }
 
-                return Qm;
+                return value;
             }
         }
     }
@@ -1658,16 +1658,16 @@ namespace Tool.Models
         {
             get
             {
-                string Qm = Ypusb.Xf;
+                string value = Ypusb.Xf;
 
-                if (Qm == null)
+                if (value == null)
                 {
                     // Uses 49 and 20 and fills Ypusb.Xf.
-                    Qm = DxUtility.ObjectExt.T(new Ixgkf().I(), 49, 20);
-                    Ypusb.Xf = Qm;
+                    value = DxUtility.ObjectExt.T(new Ixgkf().I(), 49, 20);
+                    Ypusb.Xf = value;
                 }
 
-                return Qm;
+                return value;
             }
         }
     }
@@ -1695,16 +1695,16 @@ namespace Tool.Models
         {
             get
             {
-                string Qm = Hwvj.R;
+                string value = Hwvj.R;
 
-                if (Qm == null)
+                if (value == null)
                 {
                     // Uses 73 and 44 and fills Hwvj.R.
-                    Qm = DxUtility.ObjectExt.T(new Pqhw().Rh(), 73, 44);
-                    Hwvj.R = Qm;
+                    value = DxUtility.ObjectExt.T(new Pqhw().Rh(), 73, 44);
+                    Hwvj.R = value;
                 }
 
-                return Qm;
+                return value;
             }
         }
     }
@@ -1732,16 +1732,16 @@ namespace Tool.Models
         {
             get
             {
-                string Qm = Ohdz.V;
+                string value = Ohdz.V;
 
-                if (Qm == null)
+                if (value == null)
                 {
                     // Uses 97 and 17 and fills Ohdz.V.
-                    Qm = DxUtility.ObjectExt.T(new Ndjwc().Tg(), 97, 17);
-                    Ohdz.V = Qm;
+                    value = DxUtility.ObjectExt.T(new Ndjwc().Tg(), 97, 17);
+                    Ohdz.V = value;
                 }
 
-                return Qm;
+                return value;
             }
         }
     }
@@ -1769,16 +1769,16 @@ namespace Tool.Models
         {
             get
             {
-                string Qm = Rdmk.Nm;
+                string value = Rdmk.Nm;
 
-                if (Qm == null)
+                if (value == null)
                 {
                     // Uses 95 and 29 and fills Rdmk.Nm.
-                    Qm = DxUtility.ObjectExt.T(new Hglv().V(), 95, 29);
-                    Rdmk.Nm = Qm;
+                    value = DxUtility.ObjectExt.T(new Hglv().V(), 95, 29);
+                    Rdmk.Nm = value;
                 }
 
-                return Qm;
+                return value;
             }
         }
     }
@@ -1806,16 +1806,16 @@ namespace Tool.Models
         {
             get
             {
-                string Qm = Lorc.An;
+                string value = Lorc.An;
 
-                if (Qm == null)
+                if (value == null)
                 {
                     // Uses 40 and 36 and fills Lorc.An.
-                    Qm = DxUtility.ObjectExt.T(new Cbwbs().W(), 40, 36);
-                    Lorc.An = Qm;
+                    value = DxUtility.ObjectExt.T(new Cbwbs().W(), 40, 36);
+                    Lorc.An = value;
                 }
 
-                return Qm;
+                return value;
             }
         }
     }
@@ -1843,16 +1843,16 @@ namespace Tool.Models
         {
             get
             {
-                string Qm = Yjzv.Og;
+                string value = Yjzv.Og;
 
-                if (Qm == null)
+                if (value == null)
                 {
                     // Both extra arguments are 33. They are still passed as two separate values.
-                    Qm = DxUtility.ObjectExt.T(new Irvn().Lr(), 33, 33);
-                    Yjzv.Og = Qm;
+                    value = DxUtility.ObjectExt.T(new Irvn().Lr(), 33, 33);
+                    Yjzv.Og = value;
                 }
 
-                return Qm;
+                return value;
             }
         }
     }
@@ -1880,16 +1880,16 @@ namespace Tool.Models
         {
             get
             {
-                string Qm = Nzda.G0;
+                string value = Nzda.G0;
 
-                if (Qm == null)
+                if (value == null)
                 {
                     // Uses 87 and 22 and fills Nzda.G0.
-                    Qm = DxUtility.ObjectExt.T(new Ouwg().M(), 87, 22);
-                    Nzda.G0 = Qm;
+                    value = DxUtility.ObjectExt.T(new Ouwg().M(), 87, 22);
+                    Nzda.G0 = value;
                 }
 
-                return Qm;
+                return value;
             }
         }
     }
@@ -1917,16 +1917,16 @@ namespace Tool.Models
         {
             get
             {
-                string Qm = Jvfp.P;
+                string value = Jvfp.P;
 
-                if (Qm == null)
+                if (value == null)
                 {
                     // Uses 94 and 5 and fills Jvfp.P.
-                    Qm = DxUtility.ObjectExt.T(new Eyeu().Yc(), 94, 5);
-                    Jvfp.P = Qm;
+                    value = DxUtility.ObjectExt.T(new Eyeu().Yc(), 94, 5);
+                    Jvfp.P = value;
                 }
 
-                return Qm;
+                return value;
             }
         }
     }
@@ -1954,16 +1954,16 @@ namespace Tool.Models
         {
             get
             {
-                string Qm = Uwxh.B;
+                string value = Uwxh.B;
 
-                if (Qm == null)
+                if (value == null)
                 {
                     // Uses 21 and 3 and fills Uwxh.B; Zgkw and Kdnts also have slots named B.
-                    Qm = DxUtility.ObjectExt.T(new Etci().S8(), 21, 3);
-                    Uwxh.B = Qm;
+                    value = DxUtility.ObjectExt.T(new Etci().S8(), 21, 3);
+                    Uwxh.B = value;
                 }
 
-                return Qm;
+                return value;
             }
         }
     }
@@ -1991,16 +1991,16 @@ namespace Tool.Models
         {
             get
             {
-                string Qm = Hxbm.Lw;
+                string value = Hxbm.Lw;
 
-                if (Qm == null)
+                if (value == null)
                 {
                     // Uses 38 and 99 and fills Hxbm.Lw.
-                    Qm = DxUtility.ObjectExt.T(new Ikab().Rv(), 38, 99);
-                    Hxbm.Lw = Qm;
+                    value = DxUtility.ObjectExt.T(new Ikab().Rv(), 38, 99);
+                    Hxbm.Lw = value;
                 }
 
-                return Qm;
+                return value;
             }
         }
     }
@@ -2028,16 +2028,16 @@ namespace Tool.Models
         {
             get
             {
-                string Qm = Arfdw.C;
+                string value = Arfdw.C;
 
-                if (Qm == null)
+                if (value == null)
                 {
                     // Uses 76 and 55 and fills Arfdw.C.
-                    Qm = DxUtility.ObjectExt.T(new Zejt().B(), 76, 55);
-                    Arfdw.C = Qm;
+                    value = DxUtility.ObjectExt.T(new Zejt().B(), 76, 55);
+                    Arfdw.C = value;
                 }
 
-                return Qm;
+                return value;
             }
         }
     }
@@ -2065,16 +2065,16 @@ namespace Tool.Models
         {
             get
             {
-                string Qm = Ftfg.Tm;
+                string value = Ftfg.Tm;
 
-                if (Qm == null)
+                if (value == null)
                 {
                     // Uses 3 and 32 and fills Ftfg.Tm.
-                    Qm = DxUtility.ObjectExt.T(new Xcgf().F(), 3, 32);
-                    Ftfg.Tm = Qm;
+                    value = DxUtility.ObjectExt.T(new Xcgf().F(), 3, 32);
+                    Ftfg.Tm = value;
                 }
 
-                return Qm;
+                return value;
             }
         }
     }
@@ -2102,16 +2102,16 @@ namespace Tool.Models
         {
             get
             {
-                string Qm = Kdnts.B;
+                string value = Kdnts.B;
 
-                if (Qm == null)
+                if (value == null)
                 {
                     // Uses 46 and 81 and fills Kdnts.B.
-                    Qm = DxUtility.ObjectExt.T(new Pmkpc().Hv(), 46, 81);
-                    Kdnts.B = Qm;
+                    value = DxUtility.ObjectExt.T(new Pmkpc().Hv(), 46, 81);
+                    Kdnts.B = value;
                 }
 
-                return Qm;
+                return value;
             }
         }
     }
@@ -2139,16 +2139,16 @@ namespace Tool.Models
         {
             get
             {
-                string Qm = Idrh.V;
+                string value = Idrh.V;
 
-                if (Qm == null)
+                if (value == null)
                 {
                     // Uses 86 and 15 and fills Idrh.V.
-                    Qm = DxUtility.ObjectExt.T(new Dixs().C1(), 86, 15);
-                    Idrh.V = Qm;
+                    value = DxUtility.ObjectExt.T(new Dixs().C1(), 86, 15);
+                    Idrh.V = value;
                 }
 
-                return Qm;
+                return value;
             }
         }
     }
