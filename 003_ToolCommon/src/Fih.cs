@@ -1,6 +1,7 @@
 /* ReSharper disable InconsistentNaming */
 namespace Tool.Common
 {
+    using System;
     using System.Text;
     using System.IO;
     using System.Linq;
@@ -30,7 +31,7 @@ namespace Tool.Common
         internal static List<string> Rtl(string path)
         {
             return FileHelper.ReadText(path)
-                .Split(new[] { Nlc.H, Ver.K }, Co.Ree)
+                .Split(new[] { Nlc.H, Ver.K }, StringSplitOptions.RemoveEmptyEntries)
                 .Where(p => !p.IsWhiteSpace())
                 .Select(p => p.Trim())
                 .ToList();
@@ -42,7 +43,7 @@ namespace Tool.Common
         internal static List<string> Tls(string s)
         {
             return s
-                .Split(new[] { Nlc.H, Ver.K }, Co.Ree)
+                .Split(new[] { Nlc.H, Ver.K }, StringSplitOptions.RemoveEmptyEntries)
                 .Where(p => !p.IsWhiteSpace())
                 .Select(p => p.Trim())
                 .ToList();
@@ -60,10 +61,5 @@ namespace Tool.Common
     internal class Ver
     {
         internal static string K { get; set; }
-    }
-
-    internal class Co
-    {
-        internal const System.StringSplitOptions Ree = System.StringSplitOptions.RemoveEmptyEntries;
     }
 }

@@ -9,7 +9,7 @@ namespace Tool.Common
         /// </summary>
         internal static int Av(this FileTypeModel ft)
         {
-            return ft == null ? 0 : (int)ft.FileType;
+            return ft == null ? 0 : ft.FileType;
         }
     }
 }
