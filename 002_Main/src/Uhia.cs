@@ -17,10 +17,6 @@ namespace Main
 			get;
 			set;
 		}
-
-		public Xwfy()
-		{
-		}
 	}
 }
 
@@ -51,10 +47,6 @@ namespace Main
 				return array;
 			}
 		}
-
-		public Zpjx()
-		{
-		}
 	}
 }
 
@@ -69,10 +61,6 @@ namespace Main
 		{
 			get;
 			set;
-		}
-
-		public Zbmz()
-		{
 		}
 	}
 }
@@ -100,10 +88,6 @@ namespace Main
 				return array;
 			}
 		}
-
-		public Wfo()
-		{
-		}
 	}
 }
 
@@ -122,10 +106,6 @@ namespace Main
 			array[1] = 6706;
 			return array;
 		}
-
-		public Kwcv()
-		{
-		}
 	}
 }
 
@@ -140,10 +120,6 @@ namespace Main
 		{
 			get;
 			set;
-		}
-
-		public Xihts()
-		{
 		}
 	}
 }
@@ -169,10 +145,6 @@ namespace Main
 				}
 				return text;
 			}
-		}
-
-		public Bxxa()
-		{
 		}
 	}
 }
@@ -271,10 +243,6 @@ namespace Main
 			array[80] = 1853;
 			return array;
 		}
-
-		public Ubn()
-		{
-		}
 	}
 }
 
@@ -300,10 +268,6 @@ namespace Main
 				}
 				return d;
 			}
-		}
-
-		public Hrjk()
-		{
 		}
 	}
 }
@@ -336,10 +300,6 @@ namespace Main
 			array[14] = 7033;
 			return array;
 		}
-
-		public Zzao()
-		{
-		}
 	}
 }
 
@@ -361,10 +321,6 @@ namespace Main
 			array[4] = 651;
 			return array;
 		}
-
-		public Icik()
-		{
-		}
 	}
 }
 
@@ -379,10 +335,6 @@ namespace Main
 		{
 			get;
 			set;
-		}
-
-		public Jhfh()
-		{
 		}
 	}
 }
@@ -407,10 +359,6 @@ namespace Main
 				return text;
 			}
 		}
-
-		public Hntv()
-		{
-		}
 	}
 }
 
@@ -425,10 +373,6 @@ namespace Main
 		{
 			get;
 			set;
-		}
-
-		public Fldm()
-		{
 		}
 	}
 }
@@ -454,10 +398,6 @@ namespace Main
 				return array;
 			}
 		}
-
-		public Kgyni()
-		{
-		}
 	}
 }
 
@@ -472,10 +412,6 @@ namespace Main
 		{
 			get;
 			set;
-		}
-
-		public Oyap()
-		{
 		}
 	}
 }
@@ -500,10 +436,6 @@ namespace Main
 				}
 				return array;
 			}
-		}
-
-		public Hgpir()
-		{
 		}
 	}
 }
@@ -533,10 +465,6 @@ namespace Main
 			array[12] = 3293;
 			return array;
 		}
-
-		public Tvto()
-		{
-		}
 	}
 }
 
@@ -548,10 +476,6 @@ namespace Main
 		{
 			get;
 			set;
-		}
-
-		public Vctb()
-		{
 		}
 	}
 }
@@ -576,10 +500,6 @@ namespace Main
 				return text;
 			}
 		}
-
-		public Iltj()
-		{
-		}
 	}
 }
 
@@ -594,10 +514,6 @@ namespace Main
 			array[1] = 6304;
 			return array;
 		}
-
-		public Rbvg()
-		{
-		}
 	}
 }
 
@@ -609,10 +525,6 @@ namespace Main
 		{
 			get;
 			set;
-		}
-
-		public Axkb()
-		{
 		}
 	}
 }
@@ -637,10 +549,6 @@ namespace Main
 				return text;
 			}
 		}
-
-		public Awwz()
-		{
-		}
 	}
 }
 
@@ -656,10 +564,6 @@ namespace Main
 			array[2] = 771683;
 			array[3] = 1040402;
 			return array;
-		}
-
-		public Lrtb()
-		{
 		}
 	}
 }
@@ -683,10 +587,6 @@ namespace Main
 				}
 				return d;
 			}
-		}
-
-		public Hucl()
-		{
 		}
 	}
 }
@@ -716,10 +616,6 @@ namespace Main
 			array[15] = 786;
 			return array;
 		}
-
-		public Xdgr()
-		{
-		}
 	}
 }
 
@@ -735,10 +631,6 @@ namespace Main
 			array[2] = 4491;
 			return array;
 		}
-
-		public Exa()
-		{
-		}
 	}
 }
 
@@ -750,10 +642,6 @@ namespace Main
 		{
 			get;
 			set;
-		}
-
-		public Nwl()
-		{
 		}
 	}
 }
@@ -778,10 +666,6 @@ namespace Main
 				return text;
 			}
 		}
-
-		public Fovp()
-		{
-		}
 	}
 }
 
@@ -793,10 +677,6 @@ namespace Main
 		{
 			get;
 			set;
-		}
-
-		public Osro()
-		{
 		}
 	}
 }
@@ -821,10 +701,6 @@ namespace Main
 				return array;
 			}
 		}
-
-		public Xfjg()
-		{
-		}
 	}
 }
 
@@ -836,10 +712,6 @@ namespace Main
 		{
 			get;
 			set;
-		}
-
-		public Ytitb()
-		{
 		}
 	}
 }
@@ -864,10 +736,6 @@ namespace Main
 				return array;
 			}
 		}
-
-		public Dtqy()
-		{
-		}
 	}
 }
 
@@ -882,10 +750,6 @@ namespace Main
 			array[1] = 11388;
 			return array;
 		}
-
-		public Hou()
-		{
-		}
 	}
 }
 
@@ -897,10 +761,6 @@ namespace Main
 		{
 			get;
 			set;
-		}
-
-		public Vooe()
-		{
 		}
 	}
 }
@@ -925,10 +785,6 @@ namespace Main
 				return text;
 			}
 		}
-
-		public Rjkb()
-		{
-		}
 	}
 }
 
@@ -944,10 +800,6 @@ namespace Main
 			array[2] = 765497;
 			array[3] = 484677;
 			return array;
-		}
-
-		public Whrk()
-		{
 		}
 	}
 }
@@ -970,10 +822,6 @@ namespace Main
 				}
 				return d;
 			}
-		}
-
-		public Rvme()
-		{
 		}
 	}
 }
@@ -1003,10 +851,6 @@ namespace Main
 			array[15] = 9303;
 			return array;
 		}
-
-		public Saka()
-		{
-		}
 	}
 }
 
@@ -1024,10 +868,6 @@ namespace Main
 			array[4] = 1429;
 			return array;
 		}
-
-		public Xvv()
-		{
-		}
 	}
 }
 
@@ -1039,10 +879,6 @@ namespace Main
 		{
 			get;
 			set;
-		}
-
-		public Vxyc()
-		{
 		}
 	}
 }
@@ -1067,10 +903,6 @@ namespace Main
 				return text;
 			}
 		}
-
-		public Ajjb()
-		{
-		}
 	}
 }
 
@@ -1082,10 +914,6 @@ namespace Main
 		{
 			get;
 			set;
-		}
-
-		public Vgpq()
-		{
 		}
 	}
 }
@@ -1110,10 +938,6 @@ namespace Main
 				return array;
 			}
 		}
-
-		public Hjhkm()
-		{
-		}
 	}
 }
 
@@ -1125,10 +949,6 @@ namespace Main
 		{
 			get;
 			set;
-		}
-
-		public Ookc()
-		{
 		}
 	}
 }
@@ -1153,10 +973,6 @@ namespace Main
 				return array;
 			}
 		}
-
-		public Ory()
-		{
-		}
 	}
 }
 
@@ -1171,10 +987,6 @@ namespace Main
 			array[1] = 523;
 			return array;
 		}
-
-		public Iphn()
-		{
-		}
 	}
 }
 
@@ -1186,10 +998,6 @@ namespace Main
 		{
 			get;
 			set;
-		}
-
-		public Uuj()
-		{
 		}
 	}
 }
@@ -1214,10 +1022,6 @@ namespace Main
 				return text;
 			}
 		}
-
-		public Rgc()
-		{
-		}
 	}
 }
 
@@ -1234,10 +1038,6 @@ namespace Main
 			array[3] = 3900;
 			return array;
 		}
-
-		public Mgwn()
-		{
-		}
 	}
 }
 
@@ -1249,10 +1049,6 @@ namespace Main
 		{
 			get;
 			set;
-		}
-
-		public Ijvch()
-		{
 		}
 	}
 }
@@ -1277,10 +1073,6 @@ namespace Main
 				return text;
 			}
 		}
-
-		public Yrzl()
-		{
-		}
 	}
 }
 
@@ -1294,10 +1086,6 @@ namespace Main
 			array[0] = 2308711;
 			array[1] = 1734465;
 			return array;
-		}
-
-		public Pyzni()
-		{
 		}
 	}
 }
@@ -1320,10 +1108,6 @@ namespace Main
 				}
 				return d;
 			}
-		}
-
-		public Zcai()
-		{
 		}
 	}
 }
@@ -1352,10 +1136,6 @@ namespace Main
 			array[14] = 8951;
 			return array;
 		}
-
-		public Mrzpu()
-		{
-		}
 	}
 }
 
@@ -1373,10 +1153,6 @@ namespace Main
 			array[4] = 1519;
 			return array;
 		}
-
-		public Omqb()
-		{
-		}
 	}
 }
 
@@ -1388,10 +1164,6 @@ namespace Main
 		{
 			get;
 			set;
-		}
-
-		public Moao()
-		{
 		}
 	}
 }
@@ -1416,10 +1188,6 @@ namespace Main
 				return text;
 			}
 		}
-
-		public Jja()
-		{
-		}
 	}
 }
 
@@ -1431,10 +1199,6 @@ namespace Main
 		{
 			get;
 			set;
-		}
-
-		public Tfch()
-		{
 		}
 	}
 }
@@ -1459,10 +1223,6 @@ namespace Main
 				return array;
 			}
 		}
-
-		public Gwp()
-		{
-		}
 	}
 }
 
@@ -1474,10 +1234,6 @@ namespace Main
 		{
 			get;
 			set;
-		}
-
-		public Uelq()
-		{
 		}
 	}
 }
@@ -1502,10 +1258,6 @@ namespace Main
 				return array;
 			}
 		}
-
-		public Jyp()
-		{
-		}
 	}
 }
 
@@ -1520,10 +1272,6 @@ namespace Main
 		{
 			return new int[1] { 4114 };
 		}
-
-		public Asp()
-		{
-		}
 	}
 }
 
@@ -1535,10 +1283,6 @@ namespace Main
 		{
 			get;
 			set;
-		}
-
-		public Xwh()
-		{
 		}
 	}
 }
@@ -1563,10 +1307,6 @@ namespace Main
 				return text;
 			}
 		}
-
-		public Qgdk()
-		{
-		}
 	}
 }
 
@@ -1584,10 +1324,6 @@ namespace Main
 			array[4] = 254387;
 			array[5] = 337287;
 			return array;
-		}
-
-		public Hptc()
-		{
 		}
 	}
 }
@@ -1610,10 +1346,6 @@ namespace Main
 				}
 				return d;
 			}
-		}
-
-		public Toxc()
-		{
 		}
 	}
 }
@@ -1642,10 +1374,6 @@ namespace Main
 			array[14] = 6062;
 			return array;
 		}
-
-		public Eqvsv()
-		{
-		}
 	}
 }
 
@@ -1663,10 +1391,6 @@ namespace Main
 			array[4] = 4726;
 			return array;
 		}
-
-		public Okvy()
-		{
-		}
 	}
 }
 
@@ -1678,10 +1402,6 @@ namespace Main
 		{
 			get;
 			set;
-		}
-
-		public Eyqb()
-		{
 		}
 	}
 }
@@ -1706,10 +1426,6 @@ namespace Main
 				return text;
 			}
 		}
-
-		public Lxiq()
-		{
-		}
 	}
 }
 
@@ -1721,10 +1437,6 @@ namespace Main
 		{
 			get;
 			set;
-		}
-
-		public Ceiu()
-		{
 		}
 	}
 }
@@ -1749,10 +1461,6 @@ namespace Main
 				return array;
 			}
 		}
-
-		public Lnaeb()
-		{
-		}
 	}
 }
 
@@ -1764,10 +1472,6 @@ namespace Main
 		{
 			get;
 			set;
-		}
-
-		public Pzkw()
-		{
 		}
 	}
 }
@@ -1792,10 +1496,6 @@ namespace Main
 				return array;
 			}
 		}
-
-		public Rgxp()
-		{
-		}
 	}
 }
 
@@ -1806,10 +1506,6 @@ namespace Main
 		internal int[] Z()
 		{
 			return new int[1] { 4063 };
-		}
-
-		public Mbct()
-		{
 		}
 	}
 }
@@ -1822,10 +1518,6 @@ namespace Main
 		{
 			get;
 			set;
-		}
-
-		public Stac()
-		{
 		}
 	}
 }
@@ -1850,10 +1542,6 @@ namespace Main
 				return text;
 			}
 		}
-
-		public Tjupt()
-		{
-		}
 	}
 }
 
@@ -1872,10 +1560,6 @@ namespace Main
 			array[5] = 269811;
 			array[6] = 522547;
 			return array;
-		}
-
-		public Kxmx()
-		{
 		}
 	}
 }
@@ -1898,10 +1582,6 @@ namespace Main
 				}
 				return d;
 			}
-		}
-
-		public Yzuc()
-		{
 		}
 	}
 }
@@ -1930,10 +1610,6 @@ namespace Main
 			array[14] = 7735;
 			return array;
 		}
-
-		public Szyjb()
-		{
-		}
 	}
 }
 
@@ -1951,10 +1627,6 @@ namespace Main
 			array[4] = 735;
 			return array;
 		}
-
-		public Xsix()
-		{
-		}
 	}
 }
 
@@ -1966,10 +1638,6 @@ namespace Main
 		{
 			get;
 			set;
-		}
-
-		public Zgdj()
-		{
 		}
 	}
 }
@@ -1994,10 +1662,6 @@ namespace Main
 				return text;
 			}
 		}
-
-		public Gpex()
-		{
-		}
 	}
 }
 
@@ -2009,10 +1673,6 @@ namespace Main
 		{
 			get;
 			set;
-		}
-
-		public Vetmx()
-		{
 		}
 	}
 }
@@ -2037,10 +1697,6 @@ namespace Main
 				return array;
 			}
 		}
-
-		public Etrgy()
-		{
-		}
 	}
 }
 
@@ -2052,10 +1708,6 @@ namespace Main
 		{
 			get;
 			set;
-		}
-
-		public Cdll()
-		{
 		}
 	}
 }
@@ -2080,10 +1732,6 @@ namespace Main
 				return array;
 			}
 		}
-
-		public Cngk()
-		{
-		}
 	}
 }
 
@@ -2094,10 +1742,6 @@ namespace Main
 		internal int[] K()
 		{
 			return new int[1] { 5586 };
-		}
-
-		public Gketv()
-		{
 		}
 	}
 }
@@ -2110,10 +1754,6 @@ namespace Main
 		{
 			get;
 			set;
-		}
-
-		public Jxzt()
-		{
 		}
 	}
 }
@@ -2138,10 +1778,6 @@ namespace Main
 				return text;
 			}
 		}
-
-		public Gtqq()
-		{
-		}
 	}
 }
 
@@ -2152,10 +1788,6 @@ namespace Main
 		internal int[] G()
 		{
 			return new int[1] { 3518 };
-		}
-
-		public Wge()
-		{
 		}
 	}
 }
@@ -2168,10 +1800,6 @@ namespace Main
 		{
 			get;
 			set;
-		}
-
-		public Hpusc()
-		{
 		}
 	}
 }
@@ -2196,10 +1824,6 @@ namespace Main
 				return text;
 			}
 		}
-
-		public Sdqd()
-		{
-		}
 	}
 }
 
@@ -2210,10 +1834,6 @@ namespace Main
 		internal int[] Iq()
 		{
 			return new int[1] { 4147 };
-		}
-
-		public Ykhi()
-		{
 		}
 	}
 }
@@ -2236,10 +1856,6 @@ namespace Main
 				}
 				return d;
 			}
-		}
-
-		public Wmdj()
-		{
 		}
 	}
 }
@@ -2268,10 +1884,6 @@ namespace Main
 			array[14] = 6995;
 			return array;
 		}
-
-		public Ubk()
-		{
-		}
 	}
 }
 
@@ -2289,10 +1901,6 @@ namespace Main
 			array[4] = 4358;
 			return array;
 		}
-
-		public Qvhn()
-		{
-		}
 	}
 }
 
@@ -2304,10 +1912,6 @@ namespace Main
 		{
 			get;
 			set;
-		}
-
-		public Yfqji()
-		{
 		}
 	}
 }
@@ -2332,10 +1936,6 @@ namespace Main
 				return text;
 			}
 		}
-
-		public Qmuh()
-		{
-		}
 	}
 }
 
@@ -2347,10 +1947,6 @@ namespace Main
 		{
 			get;
 			set;
-		}
-
-		public Pyz()
-		{
 		}
 	}
 }
@@ -2375,10 +1971,6 @@ namespace Main
 				return array;
 			}
 		}
-
-		public Pder()
-		{
-		}
 	}
 }
 
@@ -2390,10 +1982,6 @@ namespace Main
 		{
 			get;
 			set;
-		}
-
-		public Ehjg()
-		{
 		}
 	}
 }
@@ -2418,10 +2006,6 @@ namespace Main
 				return array;
 			}
 		}
-
-		public Xplp()
-		{
-		}
 	}
 }
 
@@ -2432,10 +2016,6 @@ namespace Main
 		internal int[] Z6()
 		{
 			return new int[1] { 8194 };
-		}
-
-		public Gpok()
-		{
 		}
 	}
 }
@@ -2448,10 +2028,6 @@ namespace Main
 		{
 			get;
 			set;
-		}
-
-		public Podhq()
-		{
 		}
 	}
 }
@@ -2476,10 +2052,6 @@ namespace Main
 				return text;
 			}
 		}
-
-		public Sqsw()
-		{
-		}
 	}
 }
 
@@ -2494,10 +2066,6 @@ namespace Main
 			array[1] = 1567605;
 			array[2] = 2742933;
 			return array;
-		}
-
-		public Ulexh()
-		{
 		}
 	}
 }
@@ -2520,10 +2088,6 @@ namespace Main
 				}
 				return d;
 			}
-		}
-
-		public Pmnod()
-		{
 		}
 	}
 }
@@ -2551,10 +2115,6 @@ namespace Main
 			array[13] = 986;
 			return array;
 		}
-
-		public Pvo()
-		{
-		}
 	}
 }
 
@@ -2571,10 +2131,6 @@ namespace Main
 			array[3] = 2543;
 			return array;
 		}
-
-		public Efck()
-		{
-		}
 	}
 }
 
@@ -2586,10 +2142,6 @@ namespace Main
 		{
 			get;
 			set;
-		}
-
-		public Nyz()
-		{
 		}
 	}
 }
@@ -2614,10 +2166,6 @@ namespace Main
 				return text;
 			}
 		}
-
-		public Tkj()
-		{
-		}
 	}
 }
 
@@ -2629,10 +2177,6 @@ namespace Main
 		{
 			get;
 			set;
-		}
-
-		public Misx()
-		{
 		}
 	}
 }
@@ -2657,10 +2201,6 @@ namespace Main
 				return array;
 			}
 		}
-
-		public Dxzm()
-		{
-		}
 	}
 }
 
@@ -2672,10 +2212,6 @@ namespace Main
 		{
 			get;
 			set;
-		}
-
-		public Ytth()
-		{
 		}
 	}
 }
@@ -2700,10 +2236,6 @@ namespace Main
 				return array;
 			}
 		}
-
-		public Lfjq()
-		{
-		}
 	}
 }
 
@@ -2714,10 +2246,6 @@ namespace Main
 		internal int[] O()
 		{
 			return new int[1] { 4624 };
-		}
-
-		public Vfpo()
-		{
 		}
 	}
 }
@@ -2730,10 +2258,6 @@ namespace Main
 		{
 			get;
 			set;
-		}
-
-		public Cfam()
-		{
 		}
 	}
 }
@@ -2758,10 +2282,6 @@ namespace Main
 				return text;
 			}
 		}
-
-		public Jbod()
-		{
-		}
 	}
 }
 
@@ -2777,10 +2297,6 @@ namespace Main
 			array[2] = 1757022;
 			array[3] = 2672784;
 			return array;
-		}
-
-		public Kpry()
-		{
 		}
 	}
 }
@@ -2803,10 +2319,6 @@ namespace Main
 				}
 				return d;
 			}
-		}
-
-		public Zegj()
-		{
 		}
 	}
 }
@@ -2836,10 +2348,6 @@ namespace Main
 			array[15] = 238;
 			return array;
 		}
-
-		public Agde()
-		{
-		}
 	}
 }
 
@@ -2856,10 +2364,6 @@ namespace Main
 			array[3] = 4140;
 			return array;
 		}
-
-		public Qunn()
-		{
-		}
 	}
 }
 
@@ -2871,10 +2375,6 @@ namespace Main
 		{
 			get;
 			set;
-		}
-
-		public Bceq()
-		{
 		}
 	}
 }
@@ -2899,10 +2399,6 @@ namespace Main
 				return text;
 			}
 		}
-
-		public Pdke()
-		{
-		}
 	}
 }
 
@@ -2914,10 +2410,6 @@ namespace Main
 		{
 			get;
 			set;
-		}
-
-		public Pili()
-		{
 		}
 	}
 }
@@ -2942,10 +2434,6 @@ namespace Main
 				return array;
 			}
 		}
-
-		public Ntcn()
-		{
-		}
 	}
 }
 
@@ -2957,10 +2445,6 @@ namespace Main
 		{
 			get;
 			set;
-		}
-
-		public Laxm()
-		{
 		}
 	}
 }
@@ -2985,10 +2469,6 @@ namespace Main
 				return array;
 			}
 		}
-
-		public Ndgq()
-		{
-		}
 	}
 }
 
@@ -2999,10 +2479,6 @@ namespace Main
 		internal int[] U()
 		{
 			return new int[1] { 10204 };
-		}
-
-		public Eko()
-		{
 		}
 	}
 }
@@ -3015,10 +2491,6 @@ namespace Main
 		{
 			get;
 			set;
-		}
-
-		public Rgemi()
-		{
 		}
 	}
 }
@@ -3043,10 +2515,6 @@ namespace Main
 				return text;
 			}
 		}
-
-		public Gpzq()
-		{
-		}
 	}
 }
 
@@ -3057,10 +2525,6 @@ namespace Main
 		internal int[] Q3()
 		{
 			return new int[1] { 8435 };
-		}
-
-		public Vxo()
-		{
 		}
 	}
 }
@@ -3073,10 +2537,6 @@ namespace Main
 		{
 			get;
 			set;
-		}
-
-		public Buob()
-		{
 		}
 	}
 }
@@ -3101,10 +2561,6 @@ namespace Main
 				return text;
 			}
 		}
-
-		public Zjsr()
-		{
-		}
 	}
 }
 
@@ -3123,10 +2579,6 @@ namespace Main
 			array[5] = 1803181;
 			array[6] = 1192494;
 			return array;
-		}
-
-		public Xwdy()
-		{
 		}
 	}
 }
@@ -3149,10 +2601,6 @@ namespace Main
 				}
 				return d;
 			}
-		}
-
-		public Ivgd()
-		{
 		}
 	}
 }
@@ -3181,10 +2629,6 @@ namespace Main
 			array[14] = 10169;
 			return array;
 		}
-
-		public Rvve()
-		{
-		}
 	}
 }
 
@@ -3202,10 +2646,6 @@ namespace Main
 			array[4] = 2444;
 			return array;
 		}
-
-		public Mqlq()
-		{
-		}
 	}
 }
 
@@ -3217,10 +2657,6 @@ namespace Main
 		{
 			get;
 			set;
-		}
-
-		public Nvdkc()
-		{
 		}
 	}
 }
@@ -3245,10 +2681,6 @@ namespace Main
 				return text;
 			}
 		}
-
-		public Osfz()
-		{
-		}
 	}
 }
 
@@ -3260,10 +2692,6 @@ namespace Main
 		{
 			get;
 			set;
-		}
-
-		public Ydrg()
-		{
 		}
 	}
 }
@@ -3288,10 +2716,6 @@ namespace Main
 				return array;
 			}
 		}
-
-		public Ilqf()
-		{
-		}
 	}
 }
 
@@ -3303,10 +2727,6 @@ namespace Main
 		{
 			get;
 			set;
-		}
-
-		public Ziep()
-		{
 		}
 	}
 }
@@ -3331,10 +2751,6 @@ namespace Main
 				return array;
 			}
 		}
-
-		public Nhb()
-		{
-		}
 	}
 }
 
@@ -3345,10 +2761,6 @@ namespace Main
 		internal int[] Tc()
 		{
 			return new int[1] { 1002 };
-		}
-
-		public Sprbx()
-		{
 		}
 	}
 }
@@ -3361,10 +2773,6 @@ namespace Main
 		{
 			get;
 			set;
-		}
-
-		public Rixtb()
-		{
 		}
 	}
 }
@@ -3389,10 +2797,6 @@ namespace Main
 				return text;
 			}
 		}
-
-		public Seb()
-		{
-		}
 	}
 }
 
@@ -3403,10 +2807,6 @@ namespace Main
 		internal int[] Ge()
 		{
 			return new int[1] { 1366 };
-		}
-
-		public Ango()
-		{
 		}
 	}
 }
@@ -3419,10 +2819,6 @@ namespace Main
 		{
 			get;
 			set;
-		}
-
-		public Ogdaz()
-		{
 		}
 	}
 }
@@ -3447,10 +2843,6 @@ namespace Main
 				return text;
 			}
 		}
-
-		public Hqsu()
-		{
-		}
 	}
 }
 
@@ -3474,10 +2866,6 @@ namespace Main
 			array[10] = 1342814;
 			return array;
 		}
-
-		public Ranw()
-		{
-		}
 	}
 }
 
@@ -3499,10 +2887,6 @@ namespace Main
 				}
 				return d;
 			}
-		}
-
-		public Xojsx()
-		{
 		}
 	}
 }
@@ -3534,10 +2918,6 @@ namespace Main
 			array[14] = 423;
 			return array;
 		}
-
-		public Emic()
-		{
-		}
 	}
 }
 
@@ -3557,10 +2937,6 @@ namespace Main
 			array[3] = 1773;
 			return array;
 		}
-
-		public Btbn()
-		{
-		}
 	}
 }
 
@@ -3572,10 +2948,6 @@ namespace Main
 		{
 			get;
 			set;
-		}
-
-		public Ghkvr()
-		{
 		}
 	}
 }
@@ -3600,10 +2972,6 @@ namespace Main
 				}
 				return text;
 			}
-		}
-
-		public Kcuz()
-		{
 		}
 	}
 
