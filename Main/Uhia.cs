@@ -32,7 +32,7 @@ namespace Main
 		{
 			get
 			{
-				int[] array = Main.Xwfy.Mh;
+				int[] array = Xwfy.Mh;
 				// Null is the only "not built" marker. If the builder itself returns null, nothing
 				// is remembered and the builder runs again on the next read.
 				if (array == null)
@@ -40,7 +40,7 @@ namespace Main
 					// The builder runs only on this branch. Every later read skips it until
 					// Xwfy.Mh is cleared.
 					array = new Ffsr().K5();
-					Main.Xwfy.Mh = array;
+					Xwfy.Mh = array;
 				}
 				// Every read after the first returns the same array instance. Changing an element
 				// through one caller changes it for all later readers.
@@ -77,13 +77,13 @@ namespace Main
 		{
 			get
 			{
-				int[] array = Main.Zbmz.X;
+				int[] array = Zbmz.X;
 				if (array == null)
 				{
 					// The numbers 86 and 98 are fixed arguments for this one table. Other
 					// accessors pass their own pairs.
 					array = DxUtility.ObjectExt.Tx(new Ylhz().I(), 86, 98);
-					Main.Zbmz.X = array;
+					Zbmz.X = array;
 				}
 				return array;
 			}
@@ -136,12 +136,12 @@ namespace Main
 		{
 			get
 			{
-				string text = Main.Xihts.E;
+				string text = Xihts.E;
 				// A null result from T is not kept, so T runs again on the next read of Ia.
 				if (text == null)
 				{
 					text = DxUtility.ObjectExt.T(new Kwcv().N(), 39, 59);
-					Main.Xihts.E = text;
+					Xihts.E = text;
 				}
 				return text;
 			}
@@ -260,7 +260,7 @@ namespace Main
 			{
 				// Arguments are evaluated left to right. H7 is built or fetched before C on the
 				// first read.
-				if (!DxUtility.ObjectExt.T<string>(Main.Kgyni.H7, Main.Hgpir.C, out var d, false))
+				if (!DxUtility.ObjectExt.T<string>(Kgyni.H7, Hgpir.C, out var d, false))
 				{
 					// When T reports false, the property yields null whatever d holds, so callers
 					// must handle null.
@@ -350,11 +350,11 @@ namespace Main
 		{
 			get
 			{
-				string text = Main.Jhfh.Av;
+				string text = Jhfh.Av;
 				if (text == null)
 				{
 					text = DxUtility.ObjectExt.T(new Ubn().F(), 98, 39);
-					Main.Jhfh.Av = text;
+					Jhfh.Av = text;
 				}
 				return text;
 			}
@@ -389,11 +389,11 @@ namespace Main
 		{
 			get
 			{
-				int[] array = Main.Fldm.Ny;
+				int[] array = Fldm.Ny;
 				if (array == null)
 				{
 					array = new Zzao().Mj();
-					Main.Fldm.Ny = array;
+					Fldm.Ny = array;
 				}
 				return array;
 			}
@@ -428,11 +428,11 @@ namespace Main
 		{
 			get
 			{
-				int[] array = Main.Oyap.K;
+				int[] array = Oyap.K;
 				if (array == null)
 				{
 					array = DxUtility.ObjectExt.Tx(new Icik().Qx(), 14, 13);
-					Main.Oyap.K = array;
+					Oyap.K = array;
 				}
 				return array;
 			}
@@ -491,11 +491,11 @@ namespace Main
 		{
 			get
 			{
-				string text = Main.Vctb.Nb;
+				string text = Vctb.Nb;
 				if (text == null)
 				{
 					text = DxUtility.ObjectExt.T(new Tvto().V(), 98, 71);
-					Main.Vctb.Nb = text;
+					Vctb.Nb = text;
 				}
 				return text;
 			}
@@ -540,11 +540,11 @@ namespace Main
 		{
 			get
 			{
-				string text = Main.Axkb.K;
+				string text = Axkb.K;
 				if (text == null)
 				{
 					text = DxUtility.ObjectExt.T(new Rbvg().Di(), 34, 55);
-					Main.Axkb.K = text;
+					Axkb.K = text;
 				}
 				return text;
 			}
@@ -581,7 +581,7 @@ namespace Main
 			get
 			{
 				// A false result gives null to the caller.
-				if (!DxUtility.ObjectExt.T<string>(Main.Xfjg.M, Main.Dtqy.Z3, out var d, false))
+				if (!DxUtility.ObjectExt.T<string>(Xfjg.M, Dtqy.Z3, out var d, false))
 				{
 					return null;
 				}
@@ -657,11 +657,11 @@ namespace Main
 		{
 			get
 			{
-				string text = Main.Nwl.X2;
+				string text = Nwl.X2;
 				if (text == null)
 				{
 					text = DxUtility.ObjectExt.T(new Lrtb().Xt(), 44, 33);
-					Main.Nwl.X2 = text;
+					Nwl.X2 = text;
 				}
 				return text;
 			}
@@ -692,11 +692,11 @@ namespace Main
 		{
 			get
 			{
-				int[] array = Main.Osro.L;
+				int[] array = Osro.L;
 				if (array == null)
 				{
 					array = new Xdgr().S();
-					Main.Osro.L = array;
+					Osro.L = array;
 				}
 				return array;
 			}
@@ -727,11 +727,11 @@ namespace Main
 		{
 			get
 			{
-				int[] array = Main.Ytitb.Ku;
+				int[] array = Ytitb.Ku;
 				if (array == null)
 				{
 					array = DxUtility.ObjectExt.Tx(new Exa().Io(), 41, 89);
-					Main.Ytitb.Ku = array;
+					Ytitb.Ku = array;
 				}
 				return array;
 			}
@@ -776,11 +776,11 @@ namespace Main
 		{
 			get
 			{
-				string text = Main.Vooe.Bj;
+				string text = Vooe.Bj;
 				if (text == null)
 				{
 					text = DxUtility.ObjectExt.T(new Hou().Pp(), 3, 99);
-					Main.Vooe.Bj = text;
+					Vooe.Bj = text;
 				}
 				return text;
 			}
@@ -816,7 +816,7 @@ namespace Main
 		{
 			get
 			{
-				if (!DxUtility.ObjectExt.T<string>(Main.Hjhkm.G, Main.Ory.Ji, out var d, false))
+				if (!DxUtility.ObjectExt.T<string>(Hjhkm.G, Ory.Ji, out var d, false))
 				{
 					return null;
 				}
@@ -894,11 +894,11 @@ namespace Main
 		{
 			get
 			{
-				string text = Main.Vxyc.Gf;
+				string text = Vxyc.Gf;
 				if (text == null)
 				{
 					text = DxUtility.ObjectExt.T(new Whrk().S(), 77, 20);
-					Main.Vxyc.Gf = text;
+					Vxyc.Gf = text;
 				}
 				return text;
 			}
@@ -929,11 +929,11 @@ namespace Main
 		{
 			get
 			{
-				int[] array = Main.Vgpq.Ij;
+				int[] array = Vgpq.Ij;
 				if (array == null)
 				{
 					array = new Saka().Tn();
-					Main.Vgpq.Ij = array;
+					Vgpq.Ij = array;
 				}
 				return array;
 			}
@@ -964,11 +964,11 @@ namespace Main
 		{
 			get
 			{
-				int[] array = Main.Ookc.Ln;
+				int[] array = Ookc.Ln;
 				if (array == null)
 				{
 					array = DxUtility.ObjectExt.Tx(new Xvv().Kr(), 8, 29);
-					Main.Ookc.Ln = array;
+					Ookc.Ln = array;
 				}
 				return array;
 			}
@@ -1013,11 +1013,11 @@ namespace Main
 		{
 			get
 			{
-				string text = Main.Uuj.Sy;
+				string text = Uuj.Sy;
 				if (text == null)
 				{
 					text = DxUtility.ObjectExt.T(new Iphn().Vq(), 55, 4);
-					Main.Uuj.Sy = text;
+					Uuj.Sy = text;
 				}
 				return text;
 			}
@@ -1064,11 +1064,11 @@ namespace Main
 		{
 			get
 			{
-				string text = Main.Ijvch.Ta;
+				string text = Ijvch.Ta;
 				if (text == null)
 				{
 					text = DxUtility.ObjectExt.T(new Mgwn().X(), 89, 37);
-					Main.Ijvch.Ta = text;
+					Ijvch.Ta = text;
 				}
 				return text;
 			}
@@ -1102,7 +1102,7 @@ namespace Main
 		{
 			get
 			{
-				if (!DxUtility.ObjectExt.T<string>(Main.Gwp.O6, Main.Jyp.D, out var d, false))
+				if (!DxUtility.ObjectExt.T<string>(Gwp.O6, Jyp.D, out var d, false))
 				{
 					return null;
 				}
@@ -1179,11 +1179,11 @@ namespace Main
 		{
 			get
 			{
-				string text = Main.Moao.Q;
+				string text = Moao.Q;
 				if (text == null)
 				{
 					text = DxUtility.ObjectExt.T(new Pyzni().V(), 1, 82);
-					Main.Moao.Q = text;
+					Moao.Q = text;
 				}
 				return text;
 			}
@@ -1214,11 +1214,11 @@ namespace Main
 		{
 			get
 			{
-				int[] array = Main.Tfch.Py;
+				int[] array = Tfch.Py;
 				if (array == null)
 				{
 					array = new Mrzpu().O();
-					Main.Tfch.Py = array;
+					Tfch.Py = array;
 				}
 				return array;
 			}
@@ -1249,11 +1249,11 @@ namespace Main
 		{
 			get
 			{
-				int[] array = Main.Uelq.F;
+				int[] array = Uelq.F;
 				if (array == null)
 				{
 					array = DxUtility.ObjectExt.Tx(new Omqb().Y(), 34, 27);
-					Main.Uelq.F = array;
+					Uelq.F = array;
 				}
 				return array;
 			}
@@ -1298,11 +1298,11 @@ namespace Main
 		{
 			get
 			{
-				string text = Main.Xwh.B0;
+				string text = Xwh.B0;
 				if (text == null)
 				{
 					text = DxUtility.ObjectExt.T(new Asp().Jb(), 40, 42);
-					Main.Xwh.B0 = text;
+					Xwh.B0 = text;
 				}
 				return text;
 			}
@@ -1340,7 +1340,7 @@ namespace Main
 		{
 			get
 			{
-				if (!DxUtility.ObjectExt.T<string>(Main.Lnaeb.D3, Main.Rgxp.C5, out var d, false))
+				if (!DxUtility.ObjectExt.T<string>(Lnaeb.D3, Rgxp.C5, out var d, false))
 				{
 					return null;
 				}
@@ -1417,11 +1417,11 @@ namespace Main
 		{
 			get
 			{
-				string text = Main.Eyqb.Jk;
+				string text = Eyqb.Jk;
 				if (text == null)
 				{
 					text = DxUtility.ObjectExt.T(new Hptc().Zi(), 97, 10);
-					Main.Eyqb.Jk = text;
+					Eyqb.Jk = text;
 				}
 				return text;
 			}
@@ -1452,11 +1452,11 @@ namespace Main
 		{
 			get
 			{
-				int[] array = Main.Ceiu.Dj;
+				int[] array = Ceiu.Dj;
 				if (array == null)
 				{
 					array = new Eqvsv().Eb();
-					Main.Ceiu.Dj = array;
+					Ceiu.Dj = array;
 				}
 				return array;
 			}
@@ -1487,11 +1487,11 @@ namespace Main
 		{
 			get
 			{
-				int[] array = Main.Pzkw.Ky;
+				int[] array = Pzkw.Ky;
 				if (array == null)
 				{
 					array = DxUtility.ObjectExt.Tx(new Okvy().D(), 34, 92);
-					Main.Pzkw.Ky = array;
+					Pzkw.Ky = array;
 				}
 				return array;
 			}
@@ -1533,11 +1533,11 @@ namespace Main
 		{
 			get
 			{
-				string text = Main.Stac.Tl;
+				string text = Stac.Tl;
 				if (text == null)
 				{
 					text = DxUtility.ObjectExt.T(new Mbct().Z(), 45, 41);
-					Main.Stac.Tl = text;
+					Stac.Tl = text;
 				}
 				return text;
 			}
@@ -1576,7 +1576,7 @@ namespace Main
 		{
 			get
 			{
-				if (!DxUtility.ObjectExt.T<string>(Main.Etrgy.G, Main.Cngk.Lb, out var d, false))
+				if (!DxUtility.ObjectExt.T<string>(Etrgy.G, Cngk.Lb, out var d, false))
 				{
 					return null;
 				}
@@ -1653,11 +1653,11 @@ namespace Main
 		{
 			get
 			{
-				string text = Main.Zgdj.Y;
+				string text = Zgdj.Y;
 				if (text == null)
 				{
 					text = DxUtility.ObjectExt.T(new Kxmx().V(), 59, 8);
-					Main.Zgdj.Y = text;
+					Zgdj.Y = text;
 				}
 				return text;
 			}
@@ -1688,11 +1688,11 @@ namespace Main
 		{
 			get
 			{
-				int[] array = Main.Vetmx.Aw;
+				int[] array = Vetmx.Aw;
 				if (array == null)
 				{
 					array = new Szyjb().L8();
-					Main.Vetmx.Aw = array;
+					Vetmx.Aw = array;
 				}
 				return array;
 			}
@@ -1723,11 +1723,11 @@ namespace Main
 		{
 			get
 			{
-				int[] array = Main.Cdll.Bm;
+				int[] array = Cdll.Bm;
 				if (array == null)
 				{
 					array = DxUtility.ObjectExt.Tx(new Xsix().I(), 46, 13);
-					Main.Cdll.Bm = array;
+					Cdll.Bm = array;
 				}
 				return array;
 			}
@@ -1769,11 +1769,11 @@ namespace Main
 		{
 			get
 			{
-				string text = Main.Jxzt.Bp;
+				string text = Jxzt.Bp;
 				if (text == null)
 				{
 					text = DxUtility.ObjectExt.T(new Gketv().K(), 42, 56);
-					Main.Jxzt.Bp = text;
+					Jxzt.Bp = text;
 				}
 				return text;
 			}
@@ -1815,11 +1815,11 @@ namespace Main
 		{
 			get
 			{
-				string text = Main.Hpusc.Vd;
+				string text = Hpusc.Vd;
 				if (text == null)
 				{
 					text = DxUtility.ObjectExt.T(new Wge().G(), 18, 35);
-					Main.Hpusc.Vd = text;
+					Hpusc.Vd = text;
 				}
 				return text;
 			}
@@ -1850,7 +1850,7 @@ namespace Main
 		{
 			get
 			{
-				if (!DxUtility.ObjectExt.T<string>(Main.Pder.Ym, Main.Xplp.K, out var d, false))
+				if (!DxUtility.ObjectExt.T<string>(Pder.Ym, Xplp.K, out var d, false))
 				{
 					return null;
 				}
@@ -1927,11 +1927,11 @@ namespace Main
 		{
 			get
 			{
-				string text = Main.Yfqji.V;
+				string text = Yfqji.V;
 				if (text == null)
 				{
 					text = DxUtility.ObjectExt.T(new Ykhi().Iq(), 52, 91);
-					Main.Yfqji.V = text;
+					Yfqji.V = text;
 				}
 				return text;
 			}
@@ -1962,11 +1962,11 @@ namespace Main
 		{
 			get
 			{
-				int[] array = Main.Pyz.Pu;
+				int[] array = Pyz.Pu;
 				if (array == null)
 				{
 					array = new Ubk().De();
-					Main.Pyz.Pu = array;
+					Pyz.Pu = array;
 				}
 				return array;
 			}
@@ -1997,11 +1997,11 @@ namespace Main
 		{
 			get
 			{
-				int[] array = Main.Ehjg.Dp;
+				int[] array = Ehjg.Dp;
 				if (array == null)
 				{
 					array = DxUtility.ObjectExt.Tx(new Qvhn().I(), 68, 78);
-					Main.Ehjg.Dp = array;
+					Ehjg.Dp = array;
 				}
 				return array;
 			}
@@ -2043,11 +2043,11 @@ namespace Main
 		{
 			get
 			{
-				string text = Main.Podhq.Hp;
+				string text = Podhq.Hp;
 				if (text == null)
 				{
 					text = DxUtility.ObjectExt.T(new Gpok().Z6(), 13, 81);
-					Main.Podhq.Hp = text;
+					Podhq.Hp = text;
 				}
 				return text;
 			}
@@ -2082,7 +2082,7 @@ namespace Main
 		{
 			get
 			{
-				if (!DxUtility.ObjectExt.T<string>(Main.Dxzm.X, Main.Lfjq.W, out var d, false))
+				if (!DxUtility.ObjectExt.T<string>(Dxzm.X, Lfjq.W, out var d, false))
 				{
 					return null;
 				}
@@ -2157,11 +2157,11 @@ namespace Main
 		{
 			get
 			{
-				string text = Main.Nyz.Lf;
+				string text = Nyz.Lf;
 				if (text == null)
 				{
 					text = DxUtility.ObjectExt.T(new Ulexh().Qf(), 81, 42);
-					Main.Nyz.Lf = text;
+					Nyz.Lf = text;
 				}
 				return text;
 			}
@@ -2192,11 +2192,11 @@ namespace Main
 		{
 			get
 			{
-				int[] array = Main.Misx.En;
+				int[] array = Misx.En;
 				if (array == null)
 				{
 					array = new Pvo().Va();
-					Main.Misx.En = array;
+					Misx.En = array;
 				}
 				return array;
 			}
@@ -2227,11 +2227,11 @@ namespace Main
 		{
 			get
 			{
-				int[] array = Main.Ytth.N;
+				int[] array = Ytth.N;
 				if (array == null)
 				{
 					array = DxUtility.ObjectExt.Tx(new Efck().M(), 43, 50);
-					Main.Ytth.N = array;
+					Ytth.N = array;
 				}
 				return array;
 			}
@@ -2273,11 +2273,11 @@ namespace Main
 		{
 			get
 			{
-				string text = Main.Cfam.Zw;
+				string text = Cfam.Zw;
 				if (text == null)
 				{
 					text = DxUtility.ObjectExt.T(new Vfpo().O(), 34, 45);
-					Main.Cfam.Zw = text;
+					Cfam.Zw = text;
 				}
 				return text;
 			}
@@ -2313,7 +2313,7 @@ namespace Main
 		{
 			get
 			{
-				if (!DxUtility.ObjectExt.T<string>(Main.Ntcn.F, Main.Ndgq.F, out var d, false))
+				if (!DxUtility.ObjectExt.T<string>(Ntcn.F, Ndgq.F, out var d, false))
 				{
 					return null;
 				}
@@ -2390,11 +2390,11 @@ namespace Main
 		{
 			get
 			{
-				string text = Main.Bceq.En;
+				string text = Bceq.En;
 				if (text == null)
 				{
 					text = DxUtility.ObjectExt.T(new Kpry().Q(), 57, 87);
-					Main.Bceq.En = text;
+					Bceq.En = text;
 				}
 				return text;
 			}
@@ -2425,11 +2425,11 @@ namespace Main
 		{
 			get
 			{
-				int[] array = Main.Pili.U;
+				int[] array = Pili.U;
 				if (array == null)
 				{
 					array = new Agde().R();
-					Main.Pili.U = array;
+					Pili.U = array;
 				}
 				return array;
 			}
@@ -2460,11 +2460,11 @@ namespace Main
 		{
 			get
 			{
-				int[] array = Main.Laxm.Hc;
+				int[] array = Laxm.Hc;
 				if (array == null)
 				{
 					array = DxUtility.ObjectExt.Tx(new Qunn().Va(), 36, 76);
-					Main.Laxm.Hc = array;
+					Laxm.Hc = array;
 				}
 				return array;
 			}
@@ -2506,11 +2506,11 @@ namespace Main
 		{
 			get
 			{
-				string text = Main.Rgemi.X;
+				string text = Rgemi.X;
 				if (text == null)
 				{
 					text = DxUtility.ObjectExt.T(new Eko().U(), 7, 99);
-					Main.Rgemi.X = text;
+					Rgemi.X = text;
 				}
 				return text;
 			}
@@ -2552,11 +2552,11 @@ namespace Main
 		{
 			get
 			{
-				string text = Main.Buob.T;
+				string text = Buob.T;
 				if (text == null)
 				{
 					text = DxUtility.ObjectExt.T(new Vxo().Q3(), 11, 81);
-					Main.Buob.T = text;
+					Buob.T = text;
 				}
 				return text;
 			}
@@ -2595,7 +2595,7 @@ namespace Main
 		{
 			get
 			{
-				if (!DxUtility.ObjectExt.T<string>(Main.Ilqf.K4, Main.Nhb.X, out var d, false))
+				if (!DxUtility.ObjectExt.T<string>(Ilqf.K4, Nhb.X, out var d, false))
 				{
 					return null;
 				}
@@ -2672,11 +2672,11 @@ namespace Main
 		{
 			get
 			{
-				string text = Main.Nvdkc.Ct;
+				string text = Nvdkc.Ct;
 				if (text == null)
 				{
 					text = DxUtility.ObjectExt.T(new Xwdy().H(), 79, 49);
-					Main.Nvdkc.Ct = text;
+					Nvdkc.Ct = text;
 				}
 				return text;
 			}
@@ -2707,11 +2707,11 @@ namespace Main
 		{
 			get
 			{
-				int[] array = Main.Ydrg.Q5;
+				int[] array = Ydrg.Q5;
 				if (array == null)
 				{
 					array = new Rvve().Qp();
-					Main.Ydrg.Q5 = array;
+					Ydrg.Q5 = array;
 				}
 				return array;
 			}
@@ -2742,11 +2742,11 @@ namespace Main
 		{
 			get
 			{
-				int[] array = Main.Ziep.U;
+				int[] array = Ziep.U;
 				if (array == null)
 				{
 					array = DxUtility.ObjectExt.Tx(new Mqlq().Bt(), 47, 47);
-					Main.Ziep.U = array;
+					Ziep.U = array;
 				}
 				return array;
 			}
@@ -2788,11 +2788,11 @@ namespace Main
 		{
 			get
 			{
-				string text = Main.Rixtb.E0;
+				string text = Rixtb.E0;
 				if (text == null)
 				{
 					text = DxUtility.ObjectExt.T(new Sprbx().Tc(), 12, 9);
-					Main.Rixtb.E0 = text;
+					Rixtb.E0 = text;
 				}
 				return text;
 			}
@@ -2834,11 +2834,11 @@ namespace Main
 		{
 			get
 			{
-				string text = Main.Ogdaz.W;
+				string text = Ogdaz.W;
 				if (text == null)
 				{
 					text = DxUtility.ObjectExt.T(new Ango().Ge(), 70, 12);
-					Main.Ogdaz.W = text;
+					Ogdaz.W = text;
 				}
 				return text;
 			}
@@ -2881,7 +2881,7 @@ namespace Main
 		{
 			get
 			{
-				if (!DxUtility.ObjectExt.T<string>(Main.Miem.Z, Main.Wdsm.Y, out var d, false))
+				if (!DxUtility.ObjectExt.T<string>(Miem.Z, Wdsm.Y, out var d, false))
 				{
 					return null;
 				}
@@ -2964,11 +2964,11 @@ namespace Main
 		{
 			get
 			{
-				string text = Main.Ghkvr.I;
+				string text = Ghkvr.I;
 				if (text == null)
 				{
 					text = DxUtility.ObjectExt.T(new Ranw().S(), 67, 67);
-					Main.Ghkvr.I = text;
+					Ghkvr.I = text;
 				}
 				return text;
 			}
